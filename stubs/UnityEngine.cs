@@ -1,0 +1,4 @@
+// Plain stand-in for the Unity engine, whose namespace SDKData.cs imports.
+namespace UnityEngine
+{
+}
