@@ -1,5 +1,4 @@
 #:project ../src
-using System;
 
 Console.WriteLine(string.Join(" ", SDKData.ChannelId, SDKData.UMENG_APPKEY, SDKData.GdtAppId, SDKData.GdtBannerKey, SDKData.GdtInsertKey, SDKData.GdtSplashKey));
 Console.WriteLine(default(Gender));
