@@ -19,7 +19,8 @@ public class SDKDataTests
     [Fact]
     public void ChannelInfoCountsFromZeroInOrder()
     {
-        Assert.Equal(0, (int)ChannelIOSDataType.AppStoreId + (int)ChannelBaseInfoType.ChannelId);
+        Assert.Equal(0, (int)ChannelBaseInfoType.ChannelId);
+        Assert.Equal(0, (int)ChannelIOSDataType.AppStoreId);
         Assert.Equal(12, (int)ChannelBaseInfoType.MetaDataX);
     }
 
